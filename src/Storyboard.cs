@@ -1,0 +1,6 @@
+namespace MonoTouch.Design
+{
+    public class Storyboard
+    {
+    }
+}
